@@ -1,4 +1,7 @@
 using System;
+using System.Windows;
+using System.Windows.Controls;
+using GoogleAds;
 
 namespace AdMobDLL
 {
@@ -51,6 +54,7 @@ namespace AdMobDLL
 
         private static bool _hasBeenInitialized = false;
         private static bool _interstitialRecieved = false;
+        private static AdView _banner = null;
 
         static public Action OnInterstitialRecieved = null;
         static public Action<string> OnInterstitialRequestFailed = null;
@@ -67,28 +71,50 @@ namespace AdMobDLL
 
          public static void RequestBanner(string bannerId, float width, float height, VerticalAlign vAlign, HorizontalAlign hAlign)
         {
-           
+            Dispatcher.InvokeOnUIThread(() =>
+            {
+                if (!_hasBeenInitialized)
+                {
+                    _hasBeenInitialized = true;
+                    _banner = new AdView();
+                    _banner.ReceivedAd += (sender, e) => Dispatcher.InvokeOnAppThread(() =>
+                    {
+                        if (OnBannerReceived != null) OnBannerReceived();
+                    });
+                    _banner.FailedToReceiveAd += (sender, e) => Dispatcher.InvokeOnAppThread(() =>
+                    {
+                        if (OnBannerRequestFailed != null) OnBannerRequestFailed(e.ErrorCode.ToString());
+                    });
+                    ((Panel)((Page)((Frame)Application.Current.RootVisual).Content).Content).Children.Add(_banner);
+                }
+                _banner.AdUnitID = bannerId;
+                _banner.Width = width;
+                _banner.Height = height;
+                _banner.VerticalAlignment = (VerticalAlignment)vAlign;
+                _banner.HorizontalAlignment = (HorizontalAlignment)hAlign;
+                _banner.LoadAd(new AdRequest { ForceTesting = TestMode });
+            });
         }
 
         public static void RequestBanner(string bannerId, VerticalAlign vAlign, HorizontalAlign hAlign)
         {
-            
+            RequestBanner(bannerId, float.NaN, float.NaN, vAlign, hAlign);
         }
 
         public static void RequestBanner(string bannerId)
         {
-            if (OnBannerReceived != null) OnBannerReceived();
+            RequestBanner(bannerId, VerticalAlign.Bottom, HorizontalAlign.Center);
         }
 
 
         public static void HideBanner()
         {
-            
+            Dispatcher.InvokeOnUIThread(() => _banner.Visibility = Visibility.Collapsed);
         }
  
         public static void ShowBanner()
         {
-            
+            Dispatcher.InvokeOnUIThread(() => _banner.Visibility = Visibility.Visible);
         }
 
         public static void RequestInterstitial(string interstitialId)
