@@ -9,6 +9,7 @@ Application.Current.RootVisual = new Frame { Content = new Page { Content = pane
 Dispatcher.InvokeOnUIThread = Dispatcher.InvokeOnAppThread = action => action();
 OnBannerReceived = () => Console.WriteLine("banner received");
 OnBannerRequestFailed = error => Console.WriteLine("banner failed: " + error);
+HideBanner();
 RequestBanner(args[0], 320, 50, VerticalAlign.Top, HorizontalAlign.Right);
 var banner = panel.Children[0];
 HideBanner();

@@ -6,7 +6,7 @@ namespace System.Windows
     public enum Visibility { Visible, Collapsed }
     public enum VerticalAlignment { Top, Center, Bottom, Stretch }
     public enum HorizontalAlignment { Left, Center, Right, Stretch }
-    public class UIElement { public double Width, Height; public Visibility Visibility; public VerticalAlignment VerticalAlignment; public HorizontalAlignment HorizontalAlignment; public object Content; public System.Collections.Generic.List<UIElement> Children = new(); }
+    public class UIElement { public double Width, Height; public Visibility Visibility; public VerticalAlignment VerticalAlignment; public HorizontalAlignment HorizontalAlignment; public object Content; public Collections.Generic.List<UIElement> Children = new(); }
     public class Application { public static Application Current = new(); public UIElement RootVisual; }
 }
 

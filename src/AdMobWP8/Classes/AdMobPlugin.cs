@@ -109,12 +109,12 @@ namespace AdMobDLL
 
         public static void HideBanner()
         {
-            Dispatcher.InvokeOnUIThread(() => _banner.Visibility = Visibility.Collapsed);
+            Dispatcher.InvokeOnUIThread(() => _banner?.Visibility = Visibility.Collapsed);
         }
  
         public static void ShowBanner()
         {
-            Dispatcher.InvokeOnUIThread(() => _banner.Visibility = Visibility.Visible);
+            Dispatcher.InvokeOnUIThread(() => _banner?.Visibility = Visibility.Visible);
         }
 
         public static void RequestInterstitial(string interstitialId)
